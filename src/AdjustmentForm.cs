@@ -744,6 +744,27 @@ namespace VideoConVerterApp
         }
 
         /// <summary>
+        /// A 3D effect gets a depth block holding the depth the track shows, freed again by the 3D
+        /// reset. The depth track works only while a 3D effect is on.
+        /// </summary>
+        private void EffectBox_3d_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (ImgPreList.SelectedIndex < 0 || ImgPreList.SelectedIndex >= _itemOptions.Count)
+                return;
+            if (EffectBox_3d.SelectedValue == null)
+                return;
+            StructDLL.MediaItem item = _itemOptions[ImgPreList.SelectedIndex];
+            item.EffectID_3d = (StructDLL.Effects_3D)EffectBox_3d.SelectedValue;
+            if (item.EffectID_3d != StructDLL.Effects_3D.Turn_off_3D_Effect && item.PEffectArgs_3D == IntPtr.Zero)
+            {
+                item.PEffectArgs_3D = Marshal.AllocHGlobal(sizeof(int));
+                Marshal.WriteInt32(item.PEffectArgs_3D, (int)(EffectDepth_Track.Value / 10) - 20);
+            }
+            EffectDepth_Track.Enabled = item.EffectID_3d != StructDLL.Effects_3D.Turn_off_3D_Effect;
+            SaveConfigTemp(item);
+        }
+
+        /// <summary>
         /// Brightness, contrast and saturation tracks run from 0 to 400, with 200 as neutral. A
         /// track value of 250 is saved as +50.
         /// </summary>
