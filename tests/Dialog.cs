@@ -7,9 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// The dialog's message loop is one per thread, so the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VideoConVerterApp.Tests
 {
     /// <summary>
@@ -69,7 +66,7 @@ namespace VideoConVerterApp.Tests
         /// <summary>
         /// A click on the named control, through its own OnClick.
         /// </summary>
-        public static void Click(this Form form, string name)
+        public static void Press(this Form form, string name)
         {
             Invoke(form.Find<Control>(name), "OnClick", EventArgs.Empty);
         }
