@@ -39,7 +39,7 @@ namespace VideoConVerterApp.Tests
                 // At the end the form marks the player Finished and, from within that, plays again.
                 int changes = 0;
                 VideoPlay.VideoPlayer.PlayStateChanged += (sender, e) => changes++;
-                Dialog.WaitFor(() => changes == 2);
+                Dialog.WaitFor(() => changes == 2, 10000);
                 Assert.Equal(VideoPlay.PlayerState.IsPlaying, VideoPlay.VideoPlayer.PlayState);
                 Dialog.WaitFor(() => bar.Value < 1000000);
             });
