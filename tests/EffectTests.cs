@@ -68,6 +68,7 @@ namespace VideoConVerterApp.Tests
             }, true);
             StructDLL.MediaItem info = items[0].ItemConfigInfo.MediaItemInfo;
             Assert.Equal(StructDLL.Effects_3D.Red_Cyan, info.EffectID_3d);
+            Assert.NotEqual(IntPtr.Zero, info.PEffectArgs_3D);
             Assert.Equal(5, Marshal.ReadInt32(info.PEffectArgs_3D));
 
             // Opened again, the depth is read back; the reset turns 3D off and frees the block.
