@@ -1,9 +1,10 @@
 // Stand-in for the native video engine, a renderer that is not rebuilt here. It decodes
 // nothing: a clock runs over the segments, from the first one's start to the last one's end, and
 // at the end it posts message 2026 to the form that holds the panels. It paints the original
-// panel with the frame outline and the crop, and the output panel with a line naming the style
-// it was given. A rectangle dragged on the original panel becomes the crop, in frame pixels,
-// posted as message 2027 (wParam = X << 16 | Y, lParam = W << 16 | H).
+// panel with the frame outline and the crop, and the output panel, on each tick of the clock, with
+// a line naming the style it was given and the depth in its 3D block. A rectangle dragged on the
+// original panel becomes the crop, in frame pixels, posted as message 2027 (wParam = X << 16 | Y,
+// lParam = W << 16 | H).
 
 #region
 
@@ -123,6 +124,9 @@ namespace VideoConVerterApp
 
         private static void EndTimer_Tick(object sender, EventArgs e)
         {
+            // Redraws the output each tick, as a renderer draws each frame, so the depth block is read again
+            if (_output != null)
+                _output.Invalidate();
             if (GetPosition() < _endPos)
                 return;
             _endTimer.Stop();
