@@ -90,8 +90,8 @@ namespace VideoConVerterApp
 
         /// <summary>
         /// Only visible playlist items are edited. _itemOptions holds struct copies at the same
-        /// indexes as _items. Edits touch only these copies until OK writes them back, so Cancel
-        /// leaves the items unchanged.
+        /// indexes as _items, each with its own depth block. Edits touch only these copies until
+        /// OK writes them back, so Cancel leaves the items unchanged.
         /// </summary>
         public DialogResult ShowDialog(List<PlayListItem> items, bool is3D = false)
         {
@@ -108,9 +108,26 @@ namespace VideoConVerterApp
             }
             _itemOptions = new List<StructDLL.MediaItem>();
             for (int i = 0; i < _items.Count; i++)
-                _itemOptions.Add(_items[i].ItemConfigInfo.MediaItemInfo);
+            {
+                StructDLL.MediaItem option = _items[i].ItemConfigInfo.MediaItemInfo;
+                if (option.PEffectArgs_3D != IntPtr.Zero)
+                {
+                    option.PEffectArgs_3D = Marshal.AllocHGlobal(sizeof(int));
+                    Marshal.WriteInt32(option.PEffectArgs_3D, Marshal.ReadInt32(_items[i].ItemConfigInfo.MediaItemInfo.PEffectArgs_3D));
+                }
+                _itemOptions.Add(option);
+            }
 
             DialogResult result = base.ShowDialog();
+            // Without OK the copies' depth blocks were not handed to the items, so they are freed.
+            if (result != DialogResult.OK)
+            {
+                foreach (StructDLL.MediaItem option in _itemOptions)
+                {
+                    if (option.PEffectArgs_3D != IntPtr.Zero)
+                        Marshal.FreeHGlobal(option.PEffectArgs_3D);
+                }
+            }
             // Thumbnails are cleared on a separate thread after the dialog returns, so the caller
             // gets the result without waiting for that.
             new System.Threading.Thread(new System.Threading.ThreadStart(ImgPreList.Clear)).Start();
@@ -389,6 +406,9 @@ namespace VideoConVerterApp
                     option.CropW -= 1;
                 if (option.CropH % 2 != 0)
                     option.CropH -= 1;
+                // The copy's depth block takes the place of the item's own.
+                if (_items[i].ItemConfigInfo.MediaItemInfo.PEffectArgs_3D != IntPtr.Zero)
+                    Marshal.FreeHGlobal(_items[i].ItemConfigInfo.MediaItemInfo.PEffectArgs_3D);
                 _items[i].ItemConfigInfo.MediaItemInfo = option;
             }
             // The item being viewed becomes the selected one in the caller's list.
@@ -432,6 +452,7 @@ namespace VideoConVerterApp
             // added if anything was cut.
             while (graphics.MeasureString(TitleLab.Text.Substring(0, TitleLab.Text.Length - cut), TitleLab.Font).Width > 130f)
                 cut++;
+            graphics.Dispose();
             TitleLab.Text = TitleLab.Text.Substring(0, TitleLab.Text.Length - cut) + (cut > 0 ? ".." : "");
         }
 
@@ -548,7 +569,9 @@ namespace VideoConVerterApp
             {
                 Volume_Track.Value = (int)(item.Volume * 100f);
                 // The stored fade length is in whole seconds, and the track holds seconds times
-                // 100.
+                // 100. The fade-out track is emptied first, so the last item's fade-out does not
+                // cap this item's fade-in.
+                VolumeFadeOut_Track.Value = 0;
                 VolumeFadeIn_Track.Value = item.FadeIn_length * 100;
                 VolumeFadeOut_Track.Value = item.FadeOut_length * 100;
                 SetTab(TabAudioEffectPanel, TabAudioEffectBtn);
@@ -568,6 +591,7 @@ namespace VideoConVerterApp
                 Tab3DEffectBtn.Enabled = true;
             }
             Volume_Track.Value = (int)(item.Volume * 100f);
+            VolumeFadeOut_Track.Value = 0;
             VolumeFadeIn_Track.Value = item.FadeIn_length * 100;
             VolumeFadeOut_Track.Value = item.FadeOut_length * 100;
 

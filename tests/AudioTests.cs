@@ -102,5 +102,27 @@ namespace VideoConVerterApp.Tests
             Assert.Equal(1f, info.Volume);
             Assert.Equal(new[] { 0, 0 }, new[] { info.FadeIn_length, info.FadeOut_length });
         }
+
+        [Fact]
+        public void EachItemLoadsItsOwnFadesUncappedByTheLastOnes()
+        {
+            var items = Dialog.Items("clip.mp4", "clip.mp4");
+            Dialog.Run(items, form =>
+            {
+                var list = form.Find<ImagePreviewList>("ImgPreList");
+                form.Press("SetFadeOutUpBtn");
+                form.Press("SetFadeOutUpBtn");
+                list.SelectedIndex = 1;
+                form.Press("SetFadeInUpBtn");
+                form.Press("SetFadeInUpBtn");
+                list.SelectedIndex = 0;
+                list.SelectedIndex = 1;
+                Assert.Equal("2s", form.Find<Label>("ShowFadeInLab").Text);
+                form.Press("OkBtn");
+            });
+            StructDLL.MediaItem first = items[0].ItemConfigInfo.MediaItemInfo;
+            StructDLL.MediaItem second = items[1].ItemConfigInfo.MediaItemInfo;
+            Assert.Equal(new[] { 0, 2, 2, 0 }, new[] { first.FadeIn_length, first.FadeOut_length, second.FadeIn_length, second.FadeOut_length });
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ProFile.Controls;
 using Xunit;
@@ -36,6 +38,38 @@ namespace VideoConVerterApp.Tests
             Assert.Equal(DialogResult.Cancel, result);
             StructDLL.MediaItem info = items[0].ItemConfigInfo.MediaItemInfo;
             Assert.Equal(new[] { 0, 0, 64, 48, 0 }, new[] { info.CropX, info.CropY, info.CropW, info.CropH, info.Brightness });
+        }
+
+        [Fact]
+        public void TheCloseButtonLeavesTheItemsDepthBlockAsItWas()
+        {
+            var items = Dialog.Items("clip.mp4");
+            Dialog.Run(items, form =>
+            {
+                form.Find<ComboBox>("EffectBox_3d").SelectedValue = (int)StructDLL.Effects_3D.Red_Cyan;
+                form.Find<PlayProgressBar>("EffectDepth_Track").Value = 250;
+                form.Press("OkBtn");
+            }, true);
+            IntPtr block = items[0].ItemConfigInfo.MediaItemInfo.PEffectArgs_3D;
+
+            // A depth moved, then closed: the item keeps its depth.
+            Dialog.Run(items, form =>
+            {
+                form.Find<PlayProgressBar>("EffectDepth_Track").Value = 300;
+                form.Press("ExitBtn");
+            }, true);
+            Assert.Equal(5, Marshal.ReadInt32(block));
+
+            // A 3D reset, then closed: the item's block is not freed.
+            Dialog.Run(items, form =>
+            {
+                form.Press("btn_effectReset3D");
+                form.Press("ExitBtn");
+            }, true);
+            StructDLL.MediaItem info = items[0].ItemConfigInfo.MediaItemInfo;
+            Assert.Equal(StructDLL.Effects_3D.Red_Cyan, info.EffectID_3d);
+            Assert.Equal(block, info.PEffectArgs_3D);
+            Assert.Equal(5, Marshal.ReadInt32(block));
         }
     }
 }
