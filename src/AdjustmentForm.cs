@@ -285,7 +285,7 @@ namespace VideoConVerterApp
         private void EditForm_Load(object sender, EventArgs e)
         {
             this.Text = ProjectInfoManger.ReleaseInfo.CompanyName + " " + ProjectInfoManger.ReleaseInfo.ProductName;
-            VideoPlay.Display();
+            VideoPlay.ResetPlayer();
             VideoPlay.VideoPlayer.PlayProgress = VideoTrack_TBar;
             VideoPlay.VideoPlayer.PlayStateChanged += VideoPlayer_PlayStateChanged;
             VideoPlay.VideoPlayer.PlayProgress.ValueChanged += PlayProgress_ValueChanged;
@@ -392,7 +392,7 @@ namespace VideoConVerterApp
 
         private void AdjustmentForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            VideoPlay.Display();
+            VideoPlay.ResetPlayer();
         }
 
         private void OkBtn_Click(object sender, EventArgs e)

@@ -38,7 +38,7 @@ namespace VideoConVerterApp
         /// Stops the player and hands out a fresh one in the Default state, with no bar and no
         /// listeners of its last user.
         /// </summary>
-        public static void Display()
+        public static void ResetPlayer()
         {
             VideoPlayer.StopPlay();
             VideoPlayer = new PreviewPlayer();
