@@ -167,10 +167,10 @@ namespace VideoConVerterApp
         {
             if (e.Button == MouseButtons.Left)
             {
-                UConut.ReleaseCapture();
+                WindowDrag.ReleaseCapture();
                 // This sends WM_SYSCOMMAND with SC_MOVE plus HTCAPTION after releasing capture, so
                 // the borderless form can be dragged by its image.
-                UConut.SendMessage(this.Handle, 0x0112, 0xF012, 0);//WM_SYSCOMMAND, SC_MOVE + HTCAPTION
+                WindowDrag.SendMessage(this.Handle, 0x0112, 0xF012, 0);//WM_SYSCOMMAND, SC_MOVE + HTCAPTION
             }
         }
 

@@ -10,7 +10,7 @@ namespace VideoConVerterApp
     /// <summary>
     /// user32 calls that let the borderless form be dragged by its image.
     /// </summary>
-    public static class UConut
+    public static class WindowDrag
     {
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
