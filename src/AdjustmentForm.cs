@@ -282,7 +282,7 @@ namespace VideoConVerterApp
 
         #region 窗体事件
 
-        private void EditForm_Load(object sender, EventArgs e)
+        private void AdjustmentForm_Load(object sender, EventArgs e)
         {
             this.Text = ProjectInfoManger.ReleaseInfo.CompanyName + " " + ProjectInfoManger.ReleaseInfo.ProductName;
             VideoPlay.ResetPlayer();
@@ -887,7 +887,7 @@ namespace VideoConVerterApp
             ShowFadeInLab.Text = fadeIn + "s";
         }
 
-        private void VolumeFadeOut_Track_ValueChanged_1(object sender, EventArgs e)
+        private void VolumeFadeOut_Track_ValueChanged(object sender, EventArgs e)
         {
             if (ImgPreList.SelectedIndex < 0 || ImgPreList.SelectedIndex >= _itemOptions.Count)
                 return;
@@ -1913,7 +1913,7 @@ namespace VideoConVerterApp
             this.VolumeFadeOut_Track.ValueImageBtnDisabled = null;
             this.VolumeFadeOut_Track.ValueImageBtnDown = null;
             this.VolumeFadeOut_Track.ValueImageBtnOn = null;
-            this.VolumeFadeOut_Track.ValueChanged += new EventHandler(this.VolumeFadeOut_Track_ValueChanged_1);
+            this.VolumeFadeOut_Track.ValueChanged += new EventHandler(this.VolumeFadeOut_Track_ValueChanged);
             // 
             // VolumeFadeIn_Track
             // 
@@ -2455,7 +2455,7 @@ namespace VideoConVerterApp
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "brileDex Video Converter";
             this.FormClosed += new FormClosedEventHandler(this.AdjustmentForm_FormClosed);
-            this.Load += new EventHandler(this.EditForm_Load);
+            this.Load += new EventHandler(this.AdjustmentForm_Load);
             this.TabCropPanel.ResumeLayout(false);
             ((ISupportInitialize)(this.BottomNum)).EndInit();
             ((ISupportInitialize)(this.TopNum)).EndInit();
