@@ -273,7 +273,7 @@ namespace VideoConVerterApp
 
         private void timerVolumeValue_Tick(object sender, EventArgs e)
         {
-            ShowVolumeValueTime -= 100;
+            ShowVolumeValueTime -= _timerVolumeValue.Interval;
         }
 
         #endregion
