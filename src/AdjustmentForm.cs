@@ -815,7 +815,7 @@ namespace VideoConVerterApp
             var track = sender as PlayProgressBar;
             if (track == null)
                 return;
-            SaveConfigTemp(track.Tag.ToString(), (int)track.Value / 100f);
+            SaveConfigTemp(track.Tag.ToString(), track.Value / 100f);
             if (TabAudioEffectPanel.Visible)
             {
                 string text = track.Value + "%";
