@@ -1031,8 +1031,8 @@ namespace VideoConVerterApp
             var flags = 0x0014;//SWP_NOZORDER | SWP_NOACTIVATE
             if (Location.X == x && Location.Y == y)
                 flags |= 0x0002;//SWP_NOMOVE
-            if (Width == width && Height == height)//0x0001//SWP_NOSIZE 
-                flags |= 0x0001;                          
+            if (Width == width && Height == height)
+                flags |= 0x0001;//SWP_NOSIZE
             //设置指定窗口的大小
             FuncDLL.SetWindowPos(new HandleRef(this, Handle), new HandleRef(), x, y, width, height, flags);
         }
