@@ -12,8 +12,8 @@ namespace VideoConVerterApp
     public static class StructDLL
     {
         /// <summary>
-        /// The 3D depth a new effect starts with. The depth track shows (depth + 20) * 10, so 200
-        /// is depth 0.
+        /// Where the depth track starts, in tenths of the track. The track shows (depth + 20) * 10,
+        /// so it starts at 200, depth 0.
         /// </summary>
         public const int DefaultDepthValue = 20;
 
